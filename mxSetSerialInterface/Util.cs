@@ -7,14 +7,13 @@ namespace mxSetSerialInterface
 		public static string GetModelName()
         {
 			string identifier = "";
-			using (ManagementClass ManagementDeviceClass = new ManagementClass("Win32_ComputerSystem"))
+			using (ManagementClass mc = new ManagementClass("Win32_ComputerSystem"))
 			{
 				// Each instance overwrites identifier, so the last one's model wins; with no
 				// instances the empty string is returned.
-				ManagementObjectCollection Instances = ManagementDeviceClass.GetInstances();				
-				foreach (ManagementObject managementDevice in Instances)                
+				foreach (ManagementObject mo in mc.GetInstances())
 				{     
-					identifier = managementDevice["Model"].ToString();
+					identifier = mo["Model"].ToString();
 				}
 			}
 			return identifier;
