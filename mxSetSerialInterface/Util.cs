@@ -7,13 +7,13 @@ namespace mxSetSerialInterface
 		public static string GetModelName()
         {
 			string identifier = "";
-			using (ManagementClass mc = new ManagementClass("Win32_ComputerSystem"))
+			using (ManagementClass computerSystemClass = new ManagementClass("Win32_ComputerSystem"))
 			{
 				// Each instance overwrites identifier, so the last one's model wins; with no
 				// instances the empty string is returned.
-				foreach (ManagementObject mo in mc.GetInstances())
+				foreach (ManagementObject computerSystem in computerSystemClass.GetInstances())
 				{     
-					identifier = mo["Model"].ToString();
+					identifier = computerSystem["Model"].ToString();
 				}
 			}
 			return identifier;
